@@ -1,0 +1,25 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace MSCommLib
+{
+	/// <summary>
+	///Activates the Microsoft Communications Control</summary>
+
+	[Guid("E6E17E90-DF38-11CF-8E74-00A0C90F26F8")]
+	[ComImportAttribute()]
+	[TypeLibTypeAttribute(((System.Int16)(4304)))]
+	[DefaultMemberAttribute("_CommPort")]
+	public interface IMSComm
+	{
+		/// <summary>
+		/// DispId -552 is the standard about-box dispatch ID. Keep it equal in MSCommClass.
+		/// </summary>
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[DispId(-552)]
+		[TypeLibFuncAttribute(((System.Int16)(64)))]
+		void AboutBox();
+	}
+}
