@@ -24,5 +24,10 @@ namespace MSCommLib
 		[DispId(-552)]
 		[TypeLibFuncAttribute(((System.Int16)(64)))]
 		public virtual extern void AboutBox();
+
+		/// <summary>
+		///Sets/Gets OnComm Event</summary>
+
+		public virtual extern event DMSCommEvents_OnCommEventHandler OnComm;
 	}
 }
