@@ -3,6 +3,7 @@ namespace MSCommLib
 	/// <summary>
 	/// OnComm Event.</summary>
 		
+	[System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(DMSCommEvents), typeof(DMSCommEvents_EventProvider))]
 	public interface DMSCommEvents_Event
 	{	
 		/// <summary>
