@@ -60,6 +60,8 @@ namespace MSCommLib
 		public void remove_OnComm(DMSCommEvents_OnCommEventHandler handler)
 		{
 			lock(this){
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int i = 0 ; i < count ; i++)
 				{
@@ -90,6 +92,15 @@ namespace MSCommLib
 	
 		public void Dispose()
 		{
+			lock(this){
+				if (m_ConnectionPoint != null)
+				{
+					foreach (DMSCommEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					m_ConnectionPoint = null  ;
+					m_aEventSinkHelpers = null ;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -27,6 +27,15 @@ namespace Stubs
 				sink.OnComm();
 		}
 
+		/// <summary>
+		///Disposes the event provider, as the runtime does when the control's wrapper is released.</summary>
+
+		public void Release()
+		{
+			((IDisposable)m_EventProvider).Dispose();
+			m_EventProvider = null;
+		}
+
 		public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
 		{
 			if (riid != typeof(DMSCommEvents).GUID)

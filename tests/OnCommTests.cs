@@ -30,6 +30,7 @@ namespace Tests
 			int twiceCalls = 0, laterCalls = 0;
 			DMSCommEvents_OnCommEventHandler twice = () => twiceCalls++;
 			DMSCommEvents_OnCommEventHandler later = () => laterCalls++;
+			comm.OnComm -= later;
 			comm.OnComm += twice;
 			comm.OnComm += twice;
 			control.RaiseOnComm();
@@ -41,10 +42,23 @@ namespace Tests
 			control.RaiseOnComm();
 			Assert.Equal(4, twiceCalls);
 			comm.OnComm -= twice;
+			comm.OnComm -= twice;
 			comm.OnComm += later;
 			control.RaiseOnComm();
 			Assert.Equal(4, twiceCalls);
 			Assert.Equal(1, laterCalls);
+		}
+
+		[Fact]
+		public void DisposedProviderUnadvisesItsHandlers()
+		{
+			CommControl control = new CommControl();
+			DMSCommEvents_Event comm = control;
+			int calls = 0;
+			comm.OnComm += () => calls++;
+			control.Release();
+			control.RaiseOnComm();
+			Assert.Equal(0, calls);
 		}
 	}
 }
