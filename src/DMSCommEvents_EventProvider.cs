@@ -21,10 +21,8 @@ namespace MSCommLib
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint tmp;
-			Guid g = new Guid(new byte[] {0x02,0x56,0x8a, 0x64,0x6e,0x2c,0x1b,0x10,0x82,0xb6,0x00,0x00,0x00,0x00,0x00,0x14});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmp  ;
+			Guid g = typeof(DMSCommEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList() ;
 		}
 
@@ -43,11 +41,9 @@ namespace MSCommLib
 			lock(this){
 				if (m_ConnectionPoint == null )
 					Init();
-				int cookie = 0;
 				DMSCommEvents_SinkHelper sinkHelper = new DMSCommEvents_SinkHelper() ;
 				// Each add advises a new sink, so a handler added twice fires twice.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnCommDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
