@@ -9,7 +9,7 @@ namespace MSCommLib
 
 	[ComImport]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((Int16)(4112)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("648A5602-2C6E-101B-82B6-000000000014")]
 	public interface DMSCommEvents
 	{

@@ -65,7 +65,7 @@ namespace MSCommLib
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates a break was received.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comBreak = 1001,
 
 		
@@ -75,55 +75,55 @@ namespace MSCommLib
 		/// a value compares equal under either enum after a cast. Every value is explicit, so
 		/// member order has no effect. Changing one of these numbers breaks that match.
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comCTSTO = 1002,
 
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates a DSR timeout.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comDSRTO = 1003,
 
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates a framing error.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comFrame = 1004,
 
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates an overrun.</summary>
 		
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comOverrun = 1006,
 
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates a CD timeout.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comCDTO = 1007,
 
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates a receive overflow.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comRxOver = 1008,
 		
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates a parity error.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comRxParity = 1009,
 		
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates transmit buffer full.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comTxFull = 1010,
 
 		/// <summary>
 		///When used in conjunction with the OnComm event.  Indicates an unspecified error.</summary>
 
-		[System.Runtime.InteropServices.TypeLibVarAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
 		comDCB = 1011
 	} ;
 }

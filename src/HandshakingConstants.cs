@@ -3,7 +3,7 @@ namespace MSCommLib
 	/// <summary>
 	///Types of hardware and/or software handshaking.</summary>
 
-	[System.Runtime.InteropServices.GuidAttribute("4B4B0391-6897-11CF-953F-0020AFC28C3B"), System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+	[System.Runtime.InteropServices.GuidAttribute("4B4B0391-6897-11CF-953F-0020AFC28C3B"), System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public enum HandshakingConstants
 	{
 		/// <summary>

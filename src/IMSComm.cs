@@ -10,7 +10,7 @@ namespace MSCommLib
 
 	[Guid("E6E17E90-DF38-11CF-8E74-00A0C90F26F8")]
 	[ComImportAttribute()]
-	[TypeLibTypeAttribute(((System.Int16)(4304)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMemberAttribute("_CommPort")]
 	public interface IMSComm
 	{
@@ -19,7 +19,7 @@ namespace MSCommLib
 		/// </summary>
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
-		[TypeLibFuncAttribute(((System.Int16)(64)))]
+		[TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
 		void AboutBox();
 	}
 }

@@ -22,7 +22,7 @@ namespace MSCommLib
 		/// </summary>
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
-		[TypeLibFuncAttribute(((System.Int16)(64)))]
+		[TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
 		public virtual extern void AboutBox();
 
 		/// <summary>
